@@ -18,6 +18,7 @@ public class HelpText : MonoBehaviour
     void Update()
     {
         manageSwypeMobileControls();                            //funcionalidad en función del tipo de inputs del dispositivo
+        manageStandaloneControls();
     }
 
     private void manageSwypeMobileControls() {

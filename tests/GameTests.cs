@@ -29,4 +29,21 @@ public class GameTests
         Assert.Equal("bob    30 points", panel.rankings[0].text);
         Assert.Equal("ana    10 points", panel.rankings[1].text);
     }
+
+    [Fact]
+    public void HelpTextHidesAtTouchOrKey()
+    {
+        GameObject help = new GameObject();
+        Text label = help.AddComponent<Text>();
+        help.AddComponent<HelpText>();
+        help.SendMessage("Start");
+        Input.touches = new Touch[] { new Touch { phase = TouchPhase.Began } };
+        help.SendMessage("Update");
+        Assert.False(label.enabled);
+        label.enabled = true;
+        Input.touches = new Touch[0];
+        Input.heldKey = "down";
+        help.SendMessage("Update");
+        Assert.False(label.enabled);
+    }
 }
